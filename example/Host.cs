@@ -45,14 +45,16 @@ public static class Host
 				}
 				shown = Screen(false);
 			}
-			// What is shown is looked at twice a second; a countdown tick alone is not printed.
+			// What is shown is looked at twice a second; a countdown tick alone is not printed, and
+			// of a change only the lines that came or went.
 			if (now - looked >= 0.5)
 			{
 				looked = now;
+				string[] before = shown.Split('\n'), after = Screen(true).Split('\n');
 				if (Screen(false) != shown)
 				{
 					shown = Screen(false);
-					Console.WriteLine(Screen(true));
+					Console.WriteLine("------ changed:\n" + string.Join("\n", after.Except(before).Concat(before.Except(after).Select(line => "(gone) " + line.Trim()))));
 				}
 			}
 		}
