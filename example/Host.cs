@@ -50,9 +50,9 @@ public static class Host
 			if (now - looked >= 0.5)
 			{
 				looked = now;
-				string[] before = shown.Split('\n'), after = Screen(true).Split('\n');
 				if (Screen(false) != shown)
 				{
+					string[] before = shown.Split('\n'), after = Screen(true).Split('\n');
 					shown = Screen(false);
 					Console.WriteLine("------ changed:\n" + string.Join("\n", after.Except(before).Concat(before.Except(after).Select(line => "(gone) " + line.Trim()))));
 				}
