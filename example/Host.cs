@@ -50,10 +50,11 @@ public static class Host
 			if (now - looked >= 0.5)
 			{
 				looked = now;
-				if (Screen(false) != shown)
+				string current = Screen(false);
+				if (current != shown)
 				{
 					string[] before = shown.Split('\n'), after = Screen(true).Split('\n');
-					shown = Screen(false);
+					shown = current;
 					Console.WriteLine("------ changed:\n" + string.Join("\n", after.Except(before).Concat(before.Except(after).Select(line => "(gone) " + line.Trim()))));
 				}
 			}
