@@ -46,5 +46,10 @@ public class AdScript : MonoBehaviour {
 	{
 	}
 
+	// The native ad lives outside the scene; it is released with the scene that made it.
+	void OnDestroy() {
+		interstitial.Destroy();
+	}
+
 
 }

@@ -313,6 +313,10 @@ public class GameMenager : MonoBehaviour
 		{
 			viewersButton.enabled = true;
 		}
+		if (tipA)
+		{
+			tipButton.enabled = true;
+		}
 		rezygnuje.enabled = true;
 	}
 
@@ -347,15 +351,16 @@ public class GameMenager : MonoBehaviour
 		// with a string.
 		StartCoroutine("timerCounter", 60);
 
-		// Cuts off any song clip still playing from the previous question.
+		// Cuts off any song clip still playing from the previous question, and its changeClip.
 		audioSurce.Stop();
+		StopCoroutine("changeClip");
 
 		if (nrPytania == 1)
 		{
 
 			// UnityEngine.Random.Range with int arguments excludes the upper bound, so this draws
-			// a value from 1 to 26.
-			int losowanie = UnityEngine.Random.Range(1, 27);
+			// a value from 1 to 28.
+			int losowanie = UnityEngine.Random.Range(1, 29);
 			// Prize for this round. It becomes moneyMoney only after a correct answer.
 			money = 500;
 			if (losowanie == 1)
@@ -510,7 +515,7 @@ public class GameMenager : MonoBehaviour
 
 			}
 
-			else if (losowanie == 9)
+			else if (losowanie == 28)
 			{
 				muzykaWtle.volume = 0f;
 				numerPiosenki = 5;
@@ -774,7 +779,7 @@ public class GameMenager : MonoBehaviour
 		else if (nrPytania == 2)
 		{
 
-			int losowanie2 = UnityEngine.Random.Range(1, 20);
+			int losowanie2 = UnityEngine.Random.Range(1, 21);
 			money = 1000;
 			if (losowanie2 == 1)
 			{
@@ -1066,7 +1071,7 @@ public class GameMenager : MonoBehaviour
 		{
 			
 
-			int losowanie3 = UnityEngine.Random.Range(1, 15);
+			int losowanie3 = UnityEngine.Random.Range(1, 16);
 			money = 2000;
 			if (losowanie3 == 1)
 			{
@@ -1303,7 +1308,7 @@ public class GameMenager : MonoBehaviour
 		else if (numerPytania == 4)
 		{
 
-			int losowanie4 = UnityEngine.Random.Range(1, 15);
+			int losowanie4 = UnityEngine.Random.Range(1, 16);
 			money = 5000;
 			if (losowanie4 == 1)
 			{
@@ -1513,7 +1518,7 @@ public class GameMenager : MonoBehaviour
 		else if (numerPytania == 5)
 		{
 
-			int losowanie5 = UnityEngine.Random.Range(1, 12);
+			int losowanie5 = UnityEngine.Random.Range(1, 13);
 			money = 10000;
 			if (losowanie5 == 1)
 			{
@@ -1707,7 +1712,7 @@ public class GameMenager : MonoBehaviour
 		else if (numerPytania == 6)
 		{
 
-			int losowanie6 = UnityEngine.Random.Range(1, 12);
+			int losowanie6 = UnityEngine.Random.Range(1, 13);
 			money = 20000;
 			if (losowanie6 == 1)
 			{
@@ -1882,7 +1887,7 @@ public class GameMenager : MonoBehaviour
 		else if (numerPytania == 7)
 		{
 
-			int losowanie7 = UnityEngine.Random.Range(1, 10);
+			int losowanie7 = UnityEngine.Random.Range(1, 11);
 			money = 40000;
 			if (losowanie7 == 1)
 			{
@@ -1999,7 +2004,7 @@ public class GameMenager : MonoBehaviour
 		else if (numerPytania == 8)
 		{
 
-			int losowanie8 = UnityEngine.Random.Range(1, 10);
+			int losowanie8 = UnityEngine.Random.Range(1, 11);
 			money = 75000;
 			if (losowanie8 == 1)
 			{
@@ -2120,7 +2125,7 @@ public class GameMenager : MonoBehaviour
 		else if (numerPytania == 9)
 		{
 
-			int losowanie9 = UnityEngine.Random.Range(1, 9);
+			int losowanie9 = UnityEngine.Random.Range(1, 10);
 			money = 125000;
 			if (losowanie9 == 1)
 			{
@@ -2226,7 +2231,7 @@ public class GameMenager : MonoBehaviour
 		else if (numerPytania == 10)
 		{
 
-			int losowanie10 = UnityEngine.Random.Range(1, 8);
+			int losowanie10 = UnityEngine.Random.Range(1, 9);
 			money = 250000;
 			if (losowanie10 == 1)
 			{
@@ -2322,7 +2327,7 @@ public class GameMenager : MonoBehaviour
 		else if (numerPytania == 11)
 		{
 
-			int losowanie11 = UnityEngine.Random.Range(1, 8);
+			int losowanie11 = UnityEngine.Random.Range(1, 9);
 			money = 500000;
 			if (losowanie11 == 1)
 			{
@@ -2420,7 +2425,7 @@ public class GameMenager : MonoBehaviour
 		else if (numerPytania == 12)
 		{
 
-			int losowanie12 = UnityEngine.Random.Range(1, 8);
+			int losowanie12 = UnityEngine.Random.Range(1, 9);
 			money = 1000000;
 			if (losowanie12 == 1)
 			{
@@ -2533,12 +2538,13 @@ public class GameMenager : MonoBehaviour
 			checkUserAnserw(userAnserw, poprawna); 
 			buttonsColors();
 			buttonAimg.sprite = yellow;
-			// Walking away and the lifelines are shut off while the answer is being judged.
-			// showAnserws turns them back on for the next question.
+			// Walking away, the lifelines and the hint are shut off while the answer is being
+			// judged. showAnserws turns them back on for the next question.
 			rezygnuje.enabled = false;
 			fiftyFiftyButton.enabled = false;
 			viewersButton.enabled = false;
 			callFriendButton.enabled = false;
+			tipButton.enabled = false;
 		}
 	}
 
@@ -2555,6 +2561,7 @@ public class GameMenager : MonoBehaviour
 			fiftyFiftyButton.enabled = false;
 			viewersButton.enabled = false;
 			callFriendButton.enabled = false;
+			tipButton.enabled = false;
 		}
 	}
 
@@ -2571,6 +2578,7 @@ public class GameMenager : MonoBehaviour
 			fiftyFiftyButton.enabled = false;
 			viewersButton.enabled = false;
 			callFriendButton.enabled = false;
+			tipButton.enabled = false;
 		}
 	}
 
@@ -2587,6 +2595,7 @@ public class GameMenager : MonoBehaviour
 			fiftyFiftyButton.enabled = false;
 			viewersButton.enabled = false;
 			callFriendButton.enabled = false;
+			tipButton.enabled = false;
 		}
 	}
 
@@ -2603,11 +2612,11 @@ public class GameMenager : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Picks a random line for the speech cloud. Range(1, 17) draws from 1 to 16.
+	/// Picks a random line for the speech cloud. Range(1, 18) draws from 1 to 17.
 	/// </summary>
 	void cloudAnserws()
 	{
-		int losowanie = UnityEngine.Random.Range(1, 17);
+		int losowanie = UnityEngine.Random.Range(1, 18);
 
 		if (losowanie == 1)
 		{
@@ -3002,6 +3011,15 @@ public class GameMenager : MonoBehaviour
 	IEnumerator endTime()
 	{
 		lost = true;
+		// Time is up: the answers, walking away, the lifelines and the hint are shut off, so no tap
+		// during the flash starts a second ending.
+		letClick = false;
+		buttonsColors();
+		rezygnuje.enabled = false;
+		fiftyFiftyButton.enabled = false;
+		viewersButton.enabled = false;
+		callFriendButton.enabled = false;
+		tipButton.enabled = false;
 		audioSurce.Stop();
 		// The clip source is also muted, not just stopped, so no later one-shot on it is heard on
 		// the end screen.
@@ -3219,9 +3237,11 @@ public class GameMenager : MonoBehaviour
 
 		yield return new WaitForSeconds(audioClips[numerPiosnki].length - 2.0f);
 
-		// This runs even if the game ended during the clip. The end paths that set the volume to 0
-		// before this point can be overridden by it.
-		muzykaWtle.volume = 0.08f;
+		// Skipped once the game has ended, so the music stays off on the end screen.
+		if (!lost)
+		{
+			muzykaWtle.volume = 0.08f;
+		}
 	}
 
 	/// <summary>
@@ -3251,9 +3271,8 @@ public class GameMenager : MonoBehaviour
 		{
 			if (poprawna == 1)
 			{
-				// Int Range(2, 4) gives only 2 or 3, so just the first two branches in each block
-				// can occur.
-				int losowanie = UnityEngine.Random.Range(2, 4);
+				// Int Range(2, 5) gives 2, 3 or 4, one for each branch in the block.
+				int losowanie = UnityEngine.Random.Range(2, 5);
 
 				if (losowanie == 2)
 				{
@@ -3276,7 +3295,7 @@ public class GameMenager : MonoBehaviour
 
 			else if (poprawna == 2)
 			{
-				int losowanie = UnityEngine.Random.Range(2, 4);
+				int losowanie = UnityEngine.Random.Range(2, 5);
 
 				if (losowanie == 2)
 				{
@@ -3299,7 +3318,7 @@ public class GameMenager : MonoBehaviour
 
 			else if (poprawna == 3)
 			{
-				int losowanie = UnityEngine.Random.Range(2, 4);
+				int losowanie = UnityEngine.Random.Range(2, 5);
 
 				if (losowanie == 2)
 				{
@@ -3322,7 +3341,7 @@ public class GameMenager : MonoBehaviour
 
 			else if (poprawna == 4)
 			{
-				int losowanie = UnityEngine.Random.Range(2, 4);
+				int losowanie = UnityEngine.Random.Range(2, 5);
 
 				if (losowanie == 2)
 				{
@@ -3402,8 +3421,8 @@ public class GameMenager : MonoBehaviour
 		okienkoCall.SetActive(false);
 
 		// The answer gate is reopened only after the call window closes, not when the lifeline is
-		// pressed.
-		letClick = true;
+		// pressed, and not once time has run out.
+		letClick = !lost;
 
 		buttonsColorsOn();
 	}
@@ -3620,8 +3639,7 @@ public class GameMenager : MonoBehaviour
 	}
 
 	/// <summary>
-	/// The hint can be used once. tipA is cleared on every press, even if no ad was loaded yet and
-	/// nothing was shown.
+	/// The hint can be used once. A press before an ad is loaded shows nothing and keeps the hint.
 	/// </summary>
 	public void tipForWatch()
 	{
@@ -3631,9 +3649,8 @@ public class GameMenager : MonoBehaviour
 			// colorsOfTip needs at least two sprites; index 1 marks the hint as used.
 			tipImage.sprite = colorsOfTip[1];
 			tipButton.enabled = false;
+			tipA = false;
 		}
-
-		tipA = false;
 	}
 
 	private void RequestRewardedVideo()
@@ -3687,7 +3704,7 @@ public class GameMenager : MonoBehaviour
 	{
 		if (poprawna == 1)
 	    {
-			int losowanie = UnityEngine.Random.Range(2, 4);
+			int losowanie = UnityEngine.Random.Range(2, 5);
 
 			if (losowanie == 2)
 			{
@@ -3707,7 +3724,7 @@ public class GameMenager : MonoBehaviour
 
 		else if (poprawna == 2)
 		{
-			int losowanie = UnityEngine.Random.Range(2, 4);
+			int losowanie = UnityEngine.Random.Range(2, 5);
 
 			if (losowanie == 2)
 			{
@@ -3727,7 +3744,7 @@ public class GameMenager : MonoBehaviour
 
 		else if (poprawna == 3)
 		{
-			int losowanie = UnityEngine.Random.Range(2, 4);
+			int losowanie = UnityEngine.Random.Range(2, 5);
 
 			if (losowanie == 2)
 			{
@@ -3747,7 +3764,7 @@ public class GameMenager : MonoBehaviour
 
 		else if (poprawna == 4)
 		{
-			int losowanie = UnityEngine.Random.Range(2, 4);
+			int losowanie = UnityEngine.Random.Range(2, 5);
 
 			if (losowanie == 2)
 			{

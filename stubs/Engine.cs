@@ -59,6 +59,8 @@ namespace UnityEngine
 			if (sceneToLoad is int index)
 			{
 				sceneToLoad = null;
+				objects.SelectMany(o => o.components).OfType<MonoBehaviour>().Where(b => b.started).ToList()
+					.ForEach(b => b.Call("OnDestroy"));
 				objects.ForEach(o => o.destroyed = true);
 				objects.Clear();
 				routines.Clear();

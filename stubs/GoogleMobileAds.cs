@@ -90,6 +90,14 @@ namespace GoogleMobileAds.Api
 			return loaded;
 		}
 
+		/// <summary>
+		/// Releases the ad; it shows nothing after this.
+		/// </summary>
+		public void Destroy()
+		{
+			loaded = false;
+		}
+
 		public void Show()
 		{
 			if (loaded)

@@ -150,9 +150,11 @@ public class GameTests
 		int correct = Correct, other = correct % 4 + 1;
 		Host.Command(Letter(correct));
 		Assert.Equal("yellow", Look(gm.showAnserwsNow[correct - 1]).name);
-		// A second click while the answer is judged does nothing.
+		// A second click, or the hint, while the answer is judged does nothing.
 		Host.Command(Letter(other));
+		Host.Command("tip");
 		Assert.Contains($"'{Letter(other)}' does not respond now.", output.ToString());
+		Assert.Contains("'tip' does not respond now.", output.ToString());
 		Engine.Run(1.5);
 		Assert.Equal("green", Look(gm.showAnserwsNow[correct - 1]).name);
 		Assert.Equal("blue", Look(gm.showAnserwsNow[other - 1]).name);
@@ -168,6 +170,8 @@ public class GameTests
 		Engine.Run(1);
 		Assert.Equal("60", gm.timer.text);
 		Assert.False(gm.lost);
+		Engine.Run(1.9);
+		Assert.True(Enabled(gm.tip));
 	}
 
 	/// <summary>
@@ -221,12 +225,28 @@ public class GameTests
 		Engine.Run(58.2);
 		Assert.Equal("0", gm.timer.text);
 		Assert.True(gm.lost);
+		// Nothing tapped during the flash starts a second ending.
+		foreach (string command in new[] { Letter(Correct), "quit", "tip" })
+		{
+			Host.Command(command);
+			Assert.Contains($"'{command}' does not respond now.", output.ToString());
+		}
 		Engine.Run(0.2);
 		Assert.All(gm.showAnserwsNow, o => Assert.Equal("blue", Look(o).name));
 		Engine.Run(0.2);
 		Assert.All(gm.showAnserwsNow, o => Assert.Equal("red", Look(o).name));
 		Engine.Run(7);
 		Assert.Equal("0 zł", EndScreen());
+		Assert.False(gm.diamenty[0].activeSelf);
+
+		// Nor does an answer that a call ending during the flash gives back.
+		Host.Command("again");
+		Engine.Run(50);
+		Host.Command("call");
+		Engine.Run(13.1);
+		Host.Command(Letter(Correct));
+		Engine.Run(1.6);
+		Assert.False(gm.diamenty[0].activeSelf);
 	}
 
 	[Fact]
