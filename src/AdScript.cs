@@ -33,8 +33,7 @@ public class AdScript : MonoBehaviour {
 	}
 
 	private void RequestInterstitialAds(){
-		string adUnit_interstitial = "YOUR_INTERSTITIAL_AD_UNIT_ID";
-		string adUnitId = adUnit_interstitial;
+		string adUnitId = "YOUR_INTERSTITIAL_AD_UNIT_ID";
 
 		interstitial = new InterstitialAd (adUnitId);
 		AdRequest request = new AdRequest.Builder().Build();
