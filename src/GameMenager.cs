@@ -344,7 +344,7 @@ public class GameMenager : MonoBehaviour
 
 		odpowiedzi.SetActive(true);
 		// Re-enables the answer buttons that the previous click or lifeline disabled.
-		buttonsColorsOn();
+		answerButtonsOn();
 
 		// The timer is started by name because the code stops it with
 		// StopCoroutine("timerCounter"). A string stop only affects coroutines that were started
@@ -2536,7 +2536,7 @@ public class GameMenager : MonoBehaviour
 			// goodAnserw and badAnserw both wait 1.5 s before they recolour anything, so the
 			// yellow "locked in" sprite set just below stays visible during that pause.
 			checkUserAnserw(userAnserw, poprawna); 
-			buttonsColors();
+			answerButtonsOff();
 			buttonAimg.sprite = yellow;
 			// Walking away, the lifelines and the hint are shut off while the answer is being
 			// judged. showAnserws turns them back on for the next question.
@@ -2555,7 +2555,7 @@ public class GameMenager : MonoBehaviour
 			userAnserw = 2;
 			letClick = false;
 			checkUserAnserw(userAnserw, poprawna);
-			buttonsColors();
+			answerButtonsOff();
 			buttonBimg.sprite = yellow;
 			rezygnuje.enabled = false;
 			fiftyFiftyButton.enabled = false;
@@ -2572,7 +2572,7 @@ public class GameMenager : MonoBehaviour
 			userAnserw = 3;
 			letClick = false;
 			checkUserAnserw(userAnserw, poprawna);
-			buttonsColors();
+			answerButtonsOff();
 			buttonCimg.sprite = yellow;
 			rezygnuje.enabled = false;
 			fiftyFiftyButton.enabled = false;
@@ -2589,7 +2589,7 @@ public class GameMenager : MonoBehaviour
 			userAnserw = 4;
 			letClick = false;
 			checkUserAnserw(userAnserw, poprawna);
-			buttonsColors();
+			answerButtonsOff();
 			buttonDimg.sprite = yellow;
 			rezygnuje.enabled = false;
 			fiftyFiftyButton.enabled = false;
@@ -2603,7 +2603,7 @@ public class GameMenager : MonoBehaviour
 	/// Only turns off the Button components, so the answers stop reacting. The sprites are left
 	/// unchanged.
 	/// </summary>
-	void buttonsColors()
+	void answerButtonsOff()
 	{
 		buttonA.enabled = false;
 		buttonB.enabled = false;
@@ -2706,10 +2706,10 @@ public class GameMenager : MonoBehaviour
 
 
 	/// <summary>
-	/// Counterpart of buttonsColors. It is called when a question loads and when the phone-a-friend
+	/// Counterpart of answerButtonsOff. It is called when a question loads and when the phone-a-friend
 	/// or audience lifelines finish.
 	/// </summary>
-	void buttonsColorsOn()
+	void answerButtonsOn()
 	{
 		buttonA.enabled = true;
 		buttonB.enabled = true;
@@ -3014,7 +3014,7 @@ public class GameMenager : MonoBehaviour
 		// Time is up: the answers, walking away, the lifelines and the hint are shut off, so no tap
 		// during the flash starts a second ending.
 		letClick = false;
-		buttonsColors();
+		answerButtonsOff();
 		rezygnuje.enabled = false;
 		fiftyFiftyButton.enabled = false;
 		viewersButton.enabled = false;
@@ -3424,7 +3424,7 @@ public class GameMenager : MonoBehaviour
 		// pressed, and not once time has run out.
 		letClick = !lost;
 
-		buttonsColorsOn();
+		answerButtonsOn();
 	}
 
 	/// <summary>
@@ -3435,7 +3435,7 @@ public class GameMenager : MonoBehaviour
 		if (callFriend)
 		{
 			letClick = false;
-			buttonsColors();
+			answerButtonsOff();
 			okienkoCall.SetActive(true);
 
 			StartCoroutine("grazynaCall");
@@ -3569,7 +3569,7 @@ public class GameMenager : MonoBehaviour
 		// enabled again.
 		yield return new WaitForSeconds(5f);
 		okienkoViewers.SetActive(false);
-		buttonsColorsOn();
+		answerButtonsOn();
 	}
 
 	/// <summary>
@@ -3624,7 +3624,7 @@ public class GameMenager : MonoBehaviour
 		if (viewers)
 		{
 			letClick = false;
-			buttonsColors();
+			answerButtonsOff();
 			okienkoViewers.SetActive(true);
 
 			StartCoroutine("vieversAnserws");
