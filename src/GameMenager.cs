@@ -42,7 +42,7 @@ public class GameMenager : MonoBehaviour
 	/// Prize of the last correctly answered round. It is what the player keeps when walking away,
 	/// and it stays 0 until the first correct answer.
 	/// </summary>
-	int moneyMoney;
+	int bankedMoney;
 	/// <summary>
 	/// Prize of the round now on screen. ZestawPytan sets it before the question is answered.
 	/// </summary>
@@ -196,7 +196,7 @@ public class GameMenager : MonoBehaviour
 	/// Found once in Start by the tag "Ukryj". Every end-of-game path deactivates these objects
 	/// before showing czek.
 	/// </summary>
-	private GameObject[] ukrj;
+	private GameObject[] ukryj;
 
 	public GameObject czek;
 
@@ -264,7 +264,7 @@ public class GameMenager : MonoBehaviour
 		rewardBasedVideo = RewardBasedVideoAd.Instance;
 		RequestRewardedVideo();
 
-		ukrj = GameObject.FindGameObjectsWithTag("Ukryj");
+		ukryj = GameObject.FindGameObjectsWithTag("Ukryj");
 
 		// money is still 0 at this point, so the panel reads "0 zł" until a round sets a prize.
 		wygranaPytaniaTekst.text = money.ToString() + " zł";
@@ -361,7 +361,7 @@ public class GameMenager : MonoBehaviour
 			// UnityEngine.Random.Range with int arguments excludes the upper bound, so this draws
 			// a value from 1 to 28.
 			int losowanie = UnityEngine.Random.Range(1, 29);
-			// Prize for this round. It becomes moneyMoney only after a correct answer.
+			// Prize for this round. It becomes bankedMoney only after a correct answer.
 			money = 500;
 			if (losowanie == 1)
 			{
@@ -2726,7 +2726,7 @@ public class GameMenager : MonoBehaviour
 	{
 		// This is the amount that reserScene pays out if the player walks away before answering
 		// the next round.
-		moneyMoney = money;
+		bankedMoney = money;
 
 
 		// Checked before numerPytania is incremented, so these are the rounds that were just won:
@@ -2883,7 +2883,7 @@ public class GameMenager : MonoBehaviour
 			StopCoroutine("timerCounter");
 			muzykaWtle.volume = 0f;
 
-			foreach (GameObject gameObject in ukrj)
+			foreach (GameObject gameObject in ukryj)
 			{
 				gameObject.SetActive(false);
 			}
@@ -3069,7 +3069,7 @@ public class GameMenager : MonoBehaviour
 		audioSurce.Stop();
 		StopCoroutine("timerCounter");
 		muzykaWtle.volume = 0f;
-		foreach (GameObject gameObject in ukrj)
+		foreach (GameObject gameObject in ukryj)
 		{
 			gameObject.SetActive(false);
 		}
@@ -3208,7 +3208,7 @@ public class GameMenager : MonoBehaviour
 		audioSurce.Stop();
 		muzykaWtle.volume = 0f;
 
-		foreach (GameObject gameObject in ukrj)
+		foreach (GameObject gameObject in ukryj)
 		{
 			gameObject.SetActive(false);
 		}
@@ -3573,7 +3573,7 @@ public class GameMenager : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Walking away. The player keeps moneyMoney, which is 0 if no round was won yet, and the game
+	/// Walking away. The player keeps bankedMoney, which is 0 if no round was won yet, and the game
 	/// ends the same way as the other end paths.
 	/// </summary>
 	public void reserScene()
@@ -3581,11 +3581,11 @@ public class GameMenager : MonoBehaviour
 		odpowiedzi.SetActive(false);
 		// lost is set so that no later question load starts a song clip.
 		lost = true;
-		wygranaTekst.text = moneyMoney.ToString() + " zł";
+		wygranaTekst.text = bankedMoney.ToString() + " zł";
 		audioSurce.Stop();
 		StopCoroutine("timerCounter");
 		muzykaWtle.volume = 0f;
-		foreach (GameObject gameObject in ukrj)
+		foreach (GameObject gameObject in ukryj)
 		{
 			gameObject.SetActive(false);
 		}
