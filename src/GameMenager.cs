@@ -51,7 +51,7 @@ public class GameMenager : MonoBehaviour
 	private RewardBasedVideoAd rewardBasedVideo;
 
 	/// <summary>
-	/// Gate for the four answer handlers. A loaded question sets it true. A click, the
+	/// Gate for the four answer handlers. A loaded question sets it true. A click, a timeout, the
 	/// phone-a-friend lifeline and the audience lifeline clear it, so the same question cannot be
 	/// answered twice.
 	/// </summary>
@@ -65,7 +65,7 @@ public class GameMenager : MonoBehaviour
 	bool callFriend = true;
 	bool viewers = true;
 	/// <summary>
-	/// True until the hint button is pressed once; tipForWatch clears it.
+	/// True until the hint is used; tipForWatch clears it when the ad is shown.
 	/// </summary>
 	bool tipA = true;
 	/// <summary>
@@ -3696,9 +3696,8 @@ public class GameMenager : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Reward for the ad: one wrong answer's text is blanked. Range(2, 4) gives 2 or 3, so in each
-	/// block only the first two choices occur. As with fifty-fifty, the button itself stays
-	/// clickable.
+	/// Reward for the ad: one wrong answer's text is blanked. Range(2, 5) gives 2, 3 or 4, one for
+	/// each branch in the block. As with fifty-fifty, the button itself stays clickable.
 	/// </summary>
 	public void HandleRewardBasedVideoRewarded(object sender, Reward args)
 	{
