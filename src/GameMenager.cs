@@ -2706,8 +2706,8 @@ public class GameMenager : MonoBehaviour
 
 
 	/// <summary>
-	/// Counterpart of answerButtonsOff. It is called when a question loads and when the phone-a-friend
-	/// or audience lifelines finish.
+	/// Counterpart of answerButtonsOff. It is called when a question loads and when the
+	/// phone-a-friend or audience lifelines finish.
 	/// </summary>
 	void answerButtonsOn()
 	{
